@@ -88,8 +88,7 @@ namespace EvriRen.Modules.LanraVexRotator.Administration
 
                 // The stylesheet is only registered for administrators, since non-admins never see
                 // the styled panel.
-                ResourceManager ResourceManager = new ResourceManager(this.Page);
-                ResourceManager.RegisterStyleSheet(base._RotatorRootPath + StringTable.Messages.GetString(70));
+                new ResourceManager(this.Page).RegisterStyleSheet(base._RotatorRootPath + StringTable.Messages.GetString(70));
             }
         }
 
